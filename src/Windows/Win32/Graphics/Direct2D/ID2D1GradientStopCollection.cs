@@ -1,0 +1,31 @@
+#pragma warning disable CS1591
+
+using global::System;
+using global::System.CodeDom.Compiler;
+using global::System.Diagnostics;
+using global::System.Runtime.CompilerServices;
+using global::System.Runtime.InteropServices;
+using global::System.Runtime.InteropServices.Marshalling;
+using global::System.Runtime.Versioning;
+using global::Windows.Win32.Foundation;
+using global::Windows.Win32.Graphics.Direct2D.Common;
+
+namespace Windows.Win32.Graphics.Direct2D;
+
+[GeneratedComInterface, Guid("2CD906A7-12E2-11DC-9FED-001143A055F9"), SupportedOSPlatform("windows6.1")]
+[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+[GeneratedCode("Microsoft.Windows.CsWin32", "0.3.269+368685089b.RR")]
+internal unsafe partial interface ID2D1GradientStopCollection : ID2D1Resource
+{
+    [PreserveSig]
+    uint GetGradientStopCount();
+
+    [PreserveSig]
+    void GetGradientStops(D2D1_GRADIENT_STOP* gradientStops, uint gradientStopsCount);
+
+    [PreserveSig]
+    D2D1_GAMMA GetColorInterpolationGamma();
+
+    [PreserveSig]
+    D2D1_EXTEND_MODE GetExtendMode();
+}
