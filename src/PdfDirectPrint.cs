@@ -19,6 +19,12 @@ unsafe interface IPackageStatusEventCallable : Windows.Win32.Storage.Xps.Printin
     [System.Runtime.CompilerServices.FixedAddressValueType]
     public static readonly PackageStatusEventVtable Vtable;
 
+    static IPackageStatusEventCallable()
+    {
+        ComWrappers.GetIUnknownImpl(out var queryInterface, out var addRef, out var release);
+        Vtable = new PackageStatusEventVtable { QueryInterface = queryInterface, AddRef = addRef, Release = release, PackageStatusUpdated = &ABI_PackageStatusUpdated };
+    }
+
     // Swallow IDispatch methods as ABI void tags
     void Windows.Win32.System.Com.IDispatch.__IDispatchPlaceholder1() => throw new UnreachableException();
     void Windows.Win32.System.Com.IDispatch.__IDispatchPlaceholder2() => throw new UnreachableException();

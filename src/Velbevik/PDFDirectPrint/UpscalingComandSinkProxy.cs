@@ -8,7 +8,7 @@ using System.Runtime.InteropServices.Marshalling;
 
 namespace Velbevik.PDFDirectPrint;
 
-[GeneratedComClass, ComExposedClass<IUpscalingComandSink>]
+[GeneratedComClass]
 internal partial class UpscalingComandSinkProxy(ID2D1DeviceContext dc, Func<ID2D1Bitmap, D2D_SIZE_U, D2D_RECT_F, ID2D1Bitmap> rescale) : CommandSinkToDeviceContextProxy(dc)
 {
     /// <summary>
@@ -91,8 +91,8 @@ internal partial class UpscalingComandSinkProxy(ID2D1DeviceContext dc, Func<ID2D
             // now we want to gain some pixels
             var newSize = new D2D_SIZE_U()
             {
-                width = (uint)targetWidth,
-                height = (uint)targetHeight,
+                width = (uint)MathF.Round(targetWidth),
+                height = (uint)MathF.Round(targetHeight),
             };
 
             // The rescaled bitmap already holds just the chosen area, so the source rectangle

@@ -7,7 +7,7 @@ using Windows.Win32.Graphics.Direct2D.Common;
 
 namespace Velbevik.PDFDirectPrint;
 
-[GeneratedComClass, ComExposedClass<IUpscalingDeviceContext>]
+[GeneratedComClass]
 internal partial class UpscalingDeviceContext(ID2D1DeviceContext dc, Func<ID2D1CommandList, ID2D1CommandList> imageFilter) : D2D1DeviceContextProxy(dc)
 {
     /// <summary>

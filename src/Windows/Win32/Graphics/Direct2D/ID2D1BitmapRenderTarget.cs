@@ -5,7 +5,7 @@ namespace Windows.Win32.Graphics.Direct2D
     [global::System.Runtime.InteropServices.Marshalling.GeneratedComInterface]
     [global::System.Runtime.Versioning.SupportedOSPlatform("windows6.1")]
     [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.269+368685089b.RR")]
-    internal partial interface ID2D1BitmapRenderTarget : ID2D1RenderTarget
+    internal unsafe partial interface ID2D1BitmapRenderTarget : ID2D1RenderTarget
     {
         /// <summary>
         /// Only a COM out parameter (no HRESULT return) is declared, so a failing call surfaces as

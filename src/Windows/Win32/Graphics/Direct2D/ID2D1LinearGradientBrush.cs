@@ -15,7 +15,7 @@ namespace Windows.Win32.Graphics.Direct2D;
 [GeneratedComInterface, Guid("2CD906AB-12E2-11DC-9FED-001143A055F9"), SupportedOSPlatform("windows6.1")]
 [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 [GeneratedCode("Microsoft.Windows.CsWin32", "0.3.269+368685089b.RR")]
-internal unsafe partial interface ID2D1LinearGradientBrush : ID2D1Brush, ID2D1Resource
+internal unsafe partial interface ID2D1LinearGradientBrush : ID2D1Brush
 {
     [PreserveSig]
     void SetStartPoint(D2D_POINT_2F startPoint);

@@ -60,97 +60,97 @@ internal unsafe partial interface ID2D1RenderTarget : ID2D1Resource
     /// The drawing calls keep PreserveSig because they return void natively; their failures are
     /// reported later by Flush or EndDraw.
     /// </summary>
-    [MethodImpl(MethodImplOptions.PreserveSig)]
+    [PreserveSig]
     void DrawLine(D2D_POINT_2F point0, D2D_POINT_2F point1, ID2D1Brush brush, float strokeWidth, [Optional] ID2D1StrokeStyle strokeStyle);
 
-    [MethodImpl(MethodImplOptions.PreserveSig)]
+    [PreserveSig]
     void DrawRectangle(D2D_RECT_F* rect, ID2D1Brush brush, float strokeWidth, [Optional] ID2D1StrokeStyle strokeStyle);
 
-    [MethodImpl(MethodImplOptions.PreserveSig)]
+    [PreserveSig]
     void FillRectangle(D2D_RECT_F* rect, ID2D1Brush brush);
 
-    [MethodImpl(MethodImplOptions.PreserveSig)]
+    [PreserveSig]
     void DrawRoundedRectangle(D2D1_ROUNDED_RECT* roundedRect, ID2D1Brush brush, float strokeWidth, [Optional] ID2D1StrokeStyle strokeStyle);
 
-    [MethodImpl(MethodImplOptions.PreserveSig)]
+    [PreserveSig]
     void FillRoundedRectangle(D2D1_ROUNDED_RECT* roundedRect, ID2D1Brush brush);
 
-    [MethodImpl(MethodImplOptions.PreserveSig)]
+    [PreserveSig]
     void DrawEllipse(D2D1_ELLIPSE* ellipse, ID2D1Brush brush, float strokeWidth, [Optional] ID2D1StrokeStyle strokeStyle);
 
-    [MethodImpl(MethodImplOptions.PreserveSig)]
+    [PreserveSig]
     void FillEllipse(D2D1_ELLIPSE* ellipse, ID2D1Brush brush);
 
-    [MethodImpl(MethodImplOptions.PreserveSig)]
+    [PreserveSig]
     void DrawGeometry(ID2D1Geometry geometry, ID2D1Brush brush, float strokeWidth, [Optional] ID2D1StrokeStyle strokeStyle);
 
-    [MethodImpl(MethodImplOptions.PreserveSig)]
+    [PreserveSig]
     void FillGeometry(ID2D1Geometry geometry, ID2D1Brush brush, [Optional] ID2D1Brush opacityBrush);
 
-    [MethodImpl(MethodImplOptions.PreserveSig)]
+    [PreserveSig]
     void FillMesh(ID2D1Mesh mesh, ID2D1Brush brush);
 
-    [MethodImpl(MethodImplOptions.PreserveSig)]
+    [PreserveSig]
     void FillOpacityMask(ID2D1Bitmap opacityMask, ID2D1Brush brush, D2D1_OPACITY_MASK_CONTENT content, [Optional] D2D_RECT_F* destinationRectangle, [Optional] D2D_RECT_F* sourceRectangle);
 
-    [MethodImpl(MethodImplOptions.PreserveSig)]
+    [PreserveSig]
     void DrawBitmap(ID2D1Bitmap bitmap, [Optional] D2D_RECT_F* destinationRectangle, float opacity, D2D1_BITMAP_INTERPOLATION_MODE interpolationMode, [Optional] D2D_RECT_F* sourceRectangle);
 
     /// <summary>
     /// stringLength counts UTF-16 code units, so it must not exceed the buffer the PCWSTR points
     /// to.
     /// </summary>
-    [MethodImpl(MethodImplOptions.PreserveSig)]
+    [PreserveSig]
     void DrawText(PCWSTR @string, uint stringLength, IDWriteTextFormat textFormat, D2D_RECT_F* layoutRect, ID2D1Brush defaultFillBrush, D2D1_DRAW_TEXT_OPTIONS options, DWRITE_MEASURING_MODE measuringMode);
 
-    [MethodImpl(MethodImplOptions.PreserveSig)]
+    [PreserveSig]
     void DrawTextLayout(D2D_POINT_2F origin, IDWriteTextLayout textLayout, ID2D1Brush defaultFillBrush, D2D1_DRAW_TEXT_OPTIONS options);
 
-    [MethodImpl(MethodImplOptions.PreserveSig)]
+    [PreserveSig]
     void DrawGlyphRun(D2D_POINT_2F baselineOrigin, in DWRITE_GLYPH_RUN glyphRun, ID2D1Brush foregroundBrush, DWRITE_MEASURING_MODE measuringMode);
 
-    [MethodImpl(MethodImplOptions.PreserveSig)]
+    [PreserveSig]
     void SetTransform(D2D_MATRIX_3X2_F* transform);
 
-    [MethodImpl(MethodImplOptions.PreserveSig)]
+    [PreserveSig]
     void GetTransform(D2D_MATRIX_3X2_F* transform);
 
-    [MethodImpl(MethodImplOptions.PreserveSig)]
+    [PreserveSig]
     void SetAntialiasMode(D2D1_ANTIALIAS_MODE antialiasMode);
 
-    [MethodImpl(MethodImplOptions.PreserveSig)]
+    [PreserveSig]
     D2D1_ANTIALIAS_MODE GetAntialiasMode();
 
-    [MethodImpl(MethodImplOptions.PreserveSig)]
+    [PreserveSig]
     void SetTextAntialiasMode(D2D1_TEXT_ANTIALIAS_MODE textAntialiasMode);
 
-    [MethodImpl(MethodImplOptions.PreserveSig)]
+    [PreserveSig]
     D2D1_TEXT_ANTIALIAS_MODE GetTextAntialiasMode();
 
-    [MethodImpl(MethodImplOptions.PreserveSig)]
+    [PreserveSig]
     void SetTextRenderingParams([Optional] IDWriteRenderingParams textRenderingParams);
 
-    [MethodImpl(MethodImplOptions.PreserveSig)]
+    [PreserveSig]
     void GetTextRenderingParams(out IDWriteRenderingParams textRenderingParams);
 
     /// <summary>
     /// Tags are attached to following drawing calls so a failure reported by Flush or EndDraw can
     /// be traced back to the call that caused it.
     /// </summary>
-    [MethodImpl(MethodImplOptions.PreserveSig)]
+    [PreserveSig]
     void SetTags(ulong tag1, ulong tag2);
 
-    [MethodImpl(MethodImplOptions.PreserveSig)]
+    [PreserveSig]
     void GetTags([Optional] ulong* tag1, [Optional] ulong* tag2);
 
     /// <summary>
     /// Each PushLayer must be matched by a PopLayer before EndDraw, and layers nest with
     /// axis-aligned clips in strict stack order.
     /// </summary>
-    [MethodImpl(MethodImplOptions.PreserveSig)]
+    [PreserveSig]
     void PushLayer(in D2D1_LAYER_PARAMETERS layerParameters, [Optional] ID2D1Layer layer);
 
-    [MethodImpl(MethodImplOptions.PreserveSig)]
+    [PreserveSig]
     void PopLayer();
 
     /// <summary>
@@ -158,67 +158,67 @@ internal unsafe partial interface ID2D1RenderTarget : ID2D1Resource
     /// </summary>
     void Flush([Optional] ulong* tag1, [Optional] ulong* tag2);
 
-    [MethodImpl(MethodImplOptions.PreserveSig)]
+    [PreserveSig]
     void SaveDrawingState(ID2D1DrawingStateBlock drawingStateBlock);
 
-    [MethodImpl(MethodImplOptions.PreserveSig)]
+    [PreserveSig]
     void RestoreDrawingState(ID2D1DrawingStateBlock drawingStateBlock);
 
     /// <summary>
     /// Must be paired with PopAxisAlignedClip in last-in, first-out order with any layers.
     /// </summary>
-    [MethodImpl(MethodImplOptions.PreserveSig)]
+    [PreserveSig]
     void PushAxisAlignedClip(D2D_RECT_F* clipRect, D2D1_ANTIALIAS_MODE antialiasMode);
 
-    [MethodImpl(MethodImplOptions.PreserveSig)]
+    [PreserveSig]
     void PopAxisAlignedClip();
 
     /// <summary>
     /// A null color clears to transparent black.
     /// </summary>
-    [MethodImpl(MethodImplOptions.PreserveSig)]
+    [PreserveSig]
     void Clear([Optional] D2D1_COLOR_F* clearColor);
 
     /// <summary>
     /// Drawing calls are only valid between BeginDraw and EndDraw, and calls made outside that pair
     /// are reported as errors.
     /// </summary>
-    [MethodImpl(MethodImplOptions.PreserveSig)]
+    [PreserveSig]
     void BeginDraw();
 
     /// <summary>
     /// PreserveSig keeps the HRESULT as a return value so the caller can check it, for example to
     /// recreate the target when it reports that it must be rebuilt.
     /// </summary>
-    [MethodImpl(MethodImplOptions.PreserveSig)]
+    [PreserveSig]
     [return: MarshalAs(UnmanagedType.Error)]
     HRESULT EndDraw([Optional] ulong* tag1, [Optional] ulong* tag2);
 
-    [MethodImpl(MethodImplOptions.PreserveSig)]
+    [PreserveSig]
     D2D1_PIXEL_FORMAT GetPixelFormat();
 
     /// <summary>
     /// Changing the DPI rescales the units used by GetSize. For example, 1000 pixels at 192 DPI
     /// gives 500 units, since 1000 × 96 / 192 = 500.
     /// </summary>
-    [MethodImpl(MethodImplOptions.PreserveSig)]
+    [PreserveSig]
     void SetDpi(float dpiX, float dpiY);
 
-    [MethodImpl(MethodImplOptions.PreserveSig)]
+    [PreserveSig]
     void GetDpi(out float dpiX, out float dpiY);
 
-    [MethodImpl(MethodImplOptions.PreserveSig)]
+    [PreserveSig]
     D2D_SIZE_F GetSize();
 
-    [MethodImpl(MethodImplOptions.PreserveSig)]
+    [PreserveSig]
     D2D_SIZE_U GetPixelSize();
 
     /// <summary>
     /// Bitmaps larger than this in either dimension cannot be created on this target.
     /// </summary>
-    [MethodImpl(MethodImplOptions.PreserveSig)]
+    [PreserveSig]
     uint GetMaximumBitmapSize();
 
-    [MethodImpl(MethodImplOptions.PreserveSig)]
+    [PreserveSig]
     BOOL IsSupported(D2D1_RENDER_TARGET_PROPERTIES* renderTargetProperties);
 }

@@ -5,7 +5,7 @@ namespace Windows.Win32.Graphics.Direct3D11
     [global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     [global::System.Runtime.InteropServices.Marshalling.GeneratedComInterface]
     [global::System.Runtime.Versioning.SupportedOSPlatform("windows6.1")]
-    internal partial interface ID3D11DeviceContext : ID3D11DeviceChild
+    internal unsafe partial interface ID3D11DeviceContext : ID3D11DeviceChild
     {
         /// <summary>
         /// Slots in the native virtual table follow the declaration order of these members, after

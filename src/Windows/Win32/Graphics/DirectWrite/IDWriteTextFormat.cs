@@ -34,22 +34,22 @@ internal partial interface IDWriteTextFormat
 	/// The PreserveSig getters return the value directly because the native methods return it
 	/// instead of an HRESULT, so they never throw.
 	/// </summary>
-	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+	[global::System.Runtime.InteropServices.PreserveSig]
 	global::Windows.Win32.Graphics.DirectWrite.DWRITE_TEXT_ALIGNMENT GetTextAlignment();
 
-	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+	[global::System.Runtime.InteropServices.PreserveSig]
 	global::Windows.Win32.Graphics.DirectWrite.DWRITE_PARAGRAPH_ALIGNMENT GetParagraphAlignment();
 
-	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+	[global::System.Runtime.InteropServices.PreserveSig]
 	global::Windows.Win32.Graphics.DirectWrite.DWRITE_WORD_WRAPPING GetWordWrapping();
 
-	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+	[global::System.Runtime.InteropServices.PreserveSig]
 	global::Windows.Win32.Graphics.DirectWrite.DWRITE_READING_DIRECTION GetReadingDirection();
 
-	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+	[global::System.Runtime.InteropServices.PreserveSig]
 	global::Windows.Win32.Graphics.DirectWrite.DWRITE_FLOW_DIRECTION GetFlowDirection();
 
-	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+	[global::System.Runtime.InteropServices.PreserveSig]
 	float GetIncrementalTabStop();
 
 	/// <summary>
@@ -61,7 +61,7 @@ internal partial interface IDWriteTextFormat
 
 	void GetFontCollection(out global::Windows.Win32.Graphics.DirectWrite.IDWriteFontCollection fontCollection);
 
-	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+	[global::System.Runtime.InteropServices.PreserveSig]
 	uint GetFontFamilyNameLength();
 
 	/// <summary>
@@ -70,19 +70,19 @@ internal partial interface IDWriteTextFormat
 	/// </summary>
 	void GetFontFamilyName(global::Windows.Win32.Foundation.PWSTR fontFamilyName, uint nameSize);
 
-	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+	[global::System.Runtime.InteropServices.PreserveSig]
 	global::Windows.Win32.Graphics.DirectWrite.DWRITE_FONT_WEIGHT GetFontWeight();
 
-	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+	[global::System.Runtime.InteropServices.PreserveSig]
 	global::Windows.Win32.Graphics.DirectWrite.DWRITE_FONT_STYLE GetFontStyle();
 
-	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+	[global::System.Runtime.InteropServices.PreserveSig]
 	global::Windows.Win32.Graphics.DirectWrite.DWRITE_FONT_STRETCH GetFontStretch();
 
-	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+	[global::System.Runtime.InteropServices.PreserveSig]
 	float GetFontSize();
 
-	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+	[global::System.Runtime.InteropServices.PreserveSig]
 	uint GetLocaleNameLength();
 
 	/// <summary>

@@ -9,7 +9,7 @@ namespace Windows.Win32.Graphics.DirectWrite;
 [global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
 [global::System.Runtime.InteropServices.Guid("53737037-6D14-410B-9BFE-0B182BB70961")]
 [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.269+368685089b.RR")]
-internal partial interface IDWriteTextLayout : IDWriteTextFormat
+internal unsafe partial interface IDWriteTextLayout : IDWriteTextFormat
 {
     /// <summary>
     /// Members must stay in this order after the inherited IDWriteTextFormat methods, because the
