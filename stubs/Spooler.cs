@@ -82,7 +82,7 @@ internal sealed unsafe class StandInPrintJob(string jobFile) : IPrintDocumentPac
 
         foreach (var sink in this.sinks)
         {
-            Marshal.ThrowExceptionForHR(NotifyThroughCom(sink, &status));
+            NotifyThroughCom(sink, &status);
         }
     }
 

@@ -72,7 +72,7 @@ public class PrintJobTests
         Console.SetError(error);
         try
         {
-            return (await Program.Main(args), output.ToString(), error.ToString());
+            return (await Program.Main(args).WaitAsync(TimeSpan.FromMinutes(1)), output.ToString(), error.ToString());
         }
         finally
         {
