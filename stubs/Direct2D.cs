@@ -46,19 +46,6 @@ internal sealed unsafe class StandInD2DFactory : ID2D1Factory1
     void ID2D1Factory.CreateDxgiSurfaceRenderTarget(IDXGISurface dxgiSurface, D2D1_RENDER_TARGET_PROPERTIES* renderTargetProperties, out ID2D1RenderTarget renderTarget) => throw new NotSupportedException();
 
     void ID2D1Factory.CreateDCRenderTarget(D2D1_RENDER_TARGET_PROPERTIES* renderTargetProperties, out ID2D1DCRenderTarget dcRenderTarget) => throw new NotSupportedException();
-
-
-
-
-
-
-
-
-
-
-
-
-
 }
 
 internal sealed unsafe class StandInD2DDevice : ID2D1Device
@@ -89,7 +76,6 @@ internal sealed unsafe class StandInBitmap(uint width, uint height, float dpiX, 
     D2D1_PIXEL_FORMAT ID2D1Bitmap.GetPixelFormat() => throw new NotSupportedException();
 
     void ID2D1Resource.GetFactory(out ID2D1Factory factory) => throw new NotSupportedException();
-
 }
 
 internal sealed class StandInCommandList : ID2D1CommandList
@@ -306,56 +292,4 @@ internal sealed unsafe class StandInDeviceContext : ID2D1DeviceContext
     BOOL ID2D1RenderTarget.IsSupported(D2D1_RENDER_TARGET_PROPERTIES* renderTargetProperties) => throw new NotSupportedException();
 
     void ID2D1Resource.GetFactory(out ID2D1Factory factory) => throw new NotSupportedException();
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
 }

@@ -212,22 +212,4 @@ internal sealed unsafe class StandInJobWriter(StringBuilder text, string indent)
     void ID2D1CommandSink.PopAxisAlignedClip() => throw new NotSupportedException();
 
     void ID2D1CommandSink.PopLayer() => throw new NotSupportedException();
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
 }

@@ -242,5 +242,4 @@ namespace Windows.Win32.Graphics.Direct2D
         internal void CreateDxgiSurfaceRenderTarget(global::Windows.Win32.Graphics.Dxgi.IDXGISurface_unmanaged* dxgiSurface, D2D1_RENDER_TARGET_PROPERTIES* renderTargetProperties, out ID2D1RenderTarget_unmanaged* renderTarget) { fixed (ID2D1RenderTarget_unmanaged** prenderTarget = &renderTarget) ((Vtbl*)lpVtbl)->CreateDxgiSurfaceRenderTarget_16((ID2D1Factory_unmanaged*)Unsafe.AsPointer(ref this), dxgiSurface, renderTargetProperties, prenderTarget).ThrowOnFailure(); }
         internal void CreateDCRenderTarget(D2D1_RENDER_TARGET_PROPERTIES* renderTargetProperties, out ID2D1DCRenderTarget_unmanaged* dcRenderTarget) { fixed (ID2D1DCRenderTarget_unmanaged** pdcRenderTarget = &dcRenderTarget) ((Vtbl*)lpVtbl)->CreateDCRenderTarget_17((ID2D1Factory_unmanaged*)Unsafe.AsPointer(ref this), renderTargetProperties, pdcRenderTarget).ThrowOnFailure(); }
     }
-
 }
