@@ -102,17 +102,25 @@ namespace Windows.Win32
                     right = (float)(bounds.Right * scaleX),
                     bottom = (float)((page.Height - bounds.Bottom) * scaleY),
                 };
-                var recorder = new StandInDeviceContext();
-                recorder.CreateCommandList(out var list);
-                recorder.SetTarget(list);
-                recorder.BeginDraw();
                 var bitmap = new StandInBitmap((uint)image.WidthInSamples, (uint)image.HeightInSamples, 96, 96);
                 var mode = image.Interpolate ? D2D1_INTERPOLATION_MODE.D2D1_INTERPOLATION_MODE_LINEAR : D2D1_INTERPOLATION_MODE.D2D1_INTERPOLATION_MODE_NEAREST_NEIGHBOR;
-                recorder.DrawBitmap(bitmap, &destination, 1f, mode, null, null);
-                recorder.EndDraw(null, null);
-                list.Close();
-                pD2DDeviceContext.DrawImage(list, null, null, D2D1_INTERPOLATION_MODE.D2D1_INTERPOLATION_MODE_LINEAR, D2D1_COMPOSITE_MODE.D2D1_COMPOSITE_MODE_SOURCE_OVER);
+                pD2DDeviceContext.DrawImage(RecordBitmap(bitmap, &destination, mode), null, null, D2D1_INTERPOLATION_MODE.D2D1_INTERPOLATION_MODE_LINEAR, D2D1_COMPOSITE_MODE.D2D1_COMPOSITE_MODE_SOURCE_OVER);
             }
+        }
+
+        /// <summary>
+        /// A closed command list holding one DrawBitmap.
+        /// </summary>
+        internal static ID2D1CommandList RecordBitmap(ID2D1Bitmap bitmap, D2D_RECT_F* destination, D2D1_INTERPOLATION_MODE mode)
+        {
+            var recorder = new StandInDeviceContext();
+            recorder.CreateCommandList(out var list);
+            recorder.SetTarget(list);
+            recorder.BeginDraw();
+            recorder.DrawBitmap(bitmap, destination, 1f, mode, null, null);
+            recorder.EndDraw(null, null);
+            list.Close();
+            return list;
         }
     }
 }

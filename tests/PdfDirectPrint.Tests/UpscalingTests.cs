@@ -103,15 +103,7 @@ public unsafe class UpscalingTests
         Assert.Equal(4, commands.Split("DrawImage").Length - 1);
     }
 
-    private static ID2D1CommandList List(ID2D1Bitmap bitmap)
-    {
-        var recorder = new StandInDeviceContext();
-        recorder.CreateCommandList(out var list);
-        recorder.SetTarget(list);
-        recorder.DrawBitmap(bitmap, null, 1, Nearest, null, null);
-        list.Close();
-        return list;
-    }
+    private static ID2D1CommandList List(ID2D1Bitmap bitmap) => StandInPdfRenderer.RecordBitmap(bitmap, null, Nearest);
 
     private static string Commands(ID2D1CommandList list)
     {
