@@ -63,6 +63,16 @@ public unsafe class UpscalingTests
         this.DrawBitmap(new StandInBitmap(100, 100, 96, 96), 100, 100, Nearest);
 
         Assert.Equal((400u, 400u), (this.rescaled[0].Size.width, this.rescaled[0].Size.height));
+
+        var rotated = new D2D_MATRIX_3X2_F { _12 = 2, _21 = -2 };
+        this.context.SetTransform(&rotated);
+        this.DrawBitmap(new StandInBitmap(100, 100, 96, 96), 100, 100, Nearest);
+        var mirrored = new D2D_MATRIX_3X2_F { _11 = -2, _22 = 2 };
+        this.context.SetTransform(&mirrored);
+        this.DrawBitmap(new StandInBitmap(100, 100, 96, 96), 100, 100, Nearest);
+
+        Assert.Equal((400u, 400u), (this.rescaled[1].Size.width, this.rescaled[1].Size.height));
+        Assert.Equal((400u, 400u), (this.rescaled[2].Size.width, this.rescaled[2].Size.height));
     }
 
     [Fact]

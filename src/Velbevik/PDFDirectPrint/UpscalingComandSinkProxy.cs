@@ -45,10 +45,9 @@ internal partial class UpscalingComandSinkProxy(ID2D1DeviceContext dc, Func<ID2D
         D2D_MATRIX_3X2_F transform;
         this.dc.GetTransform(&transform);
 
-        // Only the diagonal scale factors are read, so rotation or skew in the transform does not
-        // affect the estimated output size.
-        targetWidth *= transform._11;
-        targetHeight *= transform._22;
+        // The lengths of the transformed axes are read, so a rotation or mirror keeps the scale.
+        targetWidth *= MathF.Sqrt((transform._11 * transform._11) + (transform._12 * transform._12));
+        targetHeight *= MathF.Sqrt((transform._21 * transform._21) + (transform._22 * transform._22));
 
         // reinterpret this as physical dpi
         this.dc.GetDpi(out float dpiX, out float dpiY);
