@@ -157,7 +157,7 @@ internal unsafe partial struct ID2D1Factory_unmanaged : IComIID
 
 		internal delegate* unmanaged[Stdcall]<ID2D1Factory_unmanaged*, D2D1_ELLIPSE*, ID2D1EllipseGeometry_unmanaged**, HRESULT> CreateEllipseGeometry_8;
 
-		internal delegate* unmanaged[Stdcall]<ID2D1Factory_unmanaged*, D2D1_FILL_MODE, ID2D1Geometry_unmanaged*, uint, ID2D1GeometryGroup_unmanaged**, HRESULT> CreateGeometryGroup_9;
+		internal delegate* unmanaged[Stdcall]<ID2D1Factory_unmanaged*, D2D1_FILL_MODE, ID2D1Geometry_unmanaged**, uint, ID2D1GeometryGroup_unmanaged**, HRESULT> CreateGeometryGroup_9;
 
 		internal delegate* unmanaged[Stdcall]<ID2D1Factory_unmanaged*, ID2D1Geometry_unmanaged*, D2D_MATRIX_3X2_F*, ID2D1TransformedGeometry_unmanaged**, HRESULT> CreateTransformedGeometry_10;
 

@@ -98,7 +98,7 @@ DrawStrikethrough(clientDrawingContext, baselineOriginX, baselineOriginY, strike
         internal delegate* unmanaged[Stdcall]<IDWriteTextRenderer_unmanaged*, void*, BOOL*, HRESULT> IsPixelSnappingDisabled_4;
         internal delegate* unmanaged[Stdcall]<IDWriteTextRenderer_unmanaged*, void*, DWRITE_MATRIX*, HRESULT> GetCurrentTransform_5;
         internal delegate* unmanaged[Stdcall]<IDWriteTextRenderer_unmanaged*, void*, float*, HRESULT> GetPixelsPerDip_6;
-        internal delegate* unmanaged[Stdcall]<IDWriteTextRenderer_unmanaged*, void*, float, float, DWRITE_MEASURING_MODE, DWRITE_GLYPH_RUN_unmanaged, DWRITE_GLYPH_RUN_DESCRIPTION*, Windows.Win32.System.Com.IUnknown*, HRESULT> DrawGlyphRun_7;
+        internal delegate* unmanaged[Stdcall]<IDWriteTextRenderer_unmanaged*, void*, float, float, DWRITE_MEASURING_MODE, DWRITE_GLYPH_RUN_unmanaged*, DWRITE_GLYPH_RUN_DESCRIPTION*, Windows.Win32.System.Com.IUnknown*, HRESULT> DrawGlyphRun_7;
         internal delegate* unmanaged[Stdcall]<IDWriteTextRenderer_unmanaged*, void*, float, float, DWRITE_UNDERLINE*, Windows.Win32.System.Com.IUnknown*, HRESULT> DrawUnderline_8;
         internal delegate* unmanaged[Stdcall]<IDWriteTextRenderer_unmanaged*, void*, float, float, DWRITE_STRIKETHROUGH*, Windows.Win32.System.Com.IUnknown*, HRESULT> DrawStrikethrough_9;
         internal delegate* unmanaged[Stdcall]<IDWriteTextRenderer_unmanaged*, void*, float, float, IDWriteInlineObject_unmanaged*, BOOL, BOOL, Windows.Win32.System.Com.IUnknown*, HRESULT> DrawInlineObject_10;
