@@ -52,7 +52,7 @@ internal unsafe struct PropertyBag2Vtable
 }
 
 /// <summary>
-/// Holds the table that OpcUriInterfaceType hands out for IOpcPartUri.
+/// Holds the table that OpcPartUriMarshaller hands out for IOpcPartUri.
 /// </summary>
 internal interface IOpcUriAdapter
 {

@@ -57,12 +57,12 @@ unsafe interface IPackageStatusEventCallable : Windows.Win32.Storage.Xps.Printin
 /// <summary>
 /// Custom marshaller for IOpcUri (GUID: bc9c1b9b-d62c-49eb-aef0-3b4e0b28ebed).
 /// </summary>
-class ManagedInterface : IIUnknownInterfaceType
+class OpcUriMarshaller : IIUnknownInterfaceType
 {
     /// <summary>
     /// Unsafe.AsPointer on the vtable is sound only because it has a fixed address.
     /// </summary>
-    public unsafe new static void** ManagedVirtualMethodTable { get => (void**)Unsafe.AsPointer(in NativeInterface.Vtable); }
+    public unsafe static void** ManagedVirtualMethodTable { get => (void**)Unsafe.AsPointer(in IOpcUriProxy.Vtable); }
     
     /// <summary>
     /// QueryInterface matches on this IID, so it must equal the native interface's GUID.
@@ -71,7 +71,7 @@ class ManagedInterface : IIUnknownInterfaceType
 }
 
 [DynamicInterfaceCastableImplementation]
-unsafe interface NativeInterface : Windows.Win32.Storage.Packaging.Opc.IOpcUri
+unsafe interface IOpcUriProxy : Windows.Win32.Storage.Packaging.Opc.IOpcUri
 {
     [System.Runtime.CompilerServices.FixedAddressValueType]
     public static readonly OpcUriVtable Vtable;
@@ -110,12 +110,12 @@ unsafe interface NativeInterface : Windows.Win32.Storage.Packaging.Opc.IOpcUri
 /// <summary>
 /// Custom marshaller for IOpcPartUri (GUID: 7d3babe7-88b2-46ba-85cb-4203cb016c87).
 /// </summary>
-class OpcUriInterfaceType : IIUnknownInterfaceType
+class OpcPartUriMarshaller : IIUnknownInterfaceType
 {
     /// <summary>
     /// This pointer is returned as the vtable native callers use for this IID.
     /// </summary>
-    public unsafe new static void** ManagedVirtualMethodTable { get => (void**)Unsafe.AsPointer(in IOpcUriAdapter.Vtable); }
+    public unsafe static void** ManagedVirtualMethodTable { get => (void**)Unsafe.AsPointer(in IOpcUriAdapter.Vtable); }
 
     /// <summary>
     /// QueryInterface matches on this IID, so it must equal the native interface's GUID.

@@ -6,7 +6,7 @@ using Windows.Win32.Foundation;
 namespace Windows.Win32.System.Com;
 
 /// <summary>
-/// Members in vtable order: NativeInterface implements all of them explicitly.
+/// Members in vtable order: IOpcUriProxy implements all of them explicitly.
 /// </summary>
 [GeneratedComInterface]
 [Guid("A39EE748-6A27-4817-A6F2-13914BEF5890")]
