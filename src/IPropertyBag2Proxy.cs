@@ -39,12 +39,11 @@ internal interface IPropertyBag2Proxy : IPropertyBag2
             // Read fills pvarValue in managed memory. Nothing reaches the native array until the
             // copy after the call.
             ComWrappers.ComInterfaceDispatch.GetInstance<IPropertyBag2>(__this_native).Read(cProperties, pPropBag, pErrLog, pvarValue, phrError);
-            int result = 0;
             managedValuesDestination = ArrayMarshaller<ComVariant, ComVariant>.GetManagedValuesDestination(pvarValue);
             // Copies the values Read produced back into the caller's native array, whose length is
             // cProperties. If Read throws, this copy never runs.
             managedValuesDestination.CopyTo(MemoryMarshal.CreateSpan(ref MemoryMarshal.GetReference(ArrayMarshaller<ComVariant, ComVariant>.GetUnmanagedValuesSource(__pvarValue_native, num)), ArrayMarshaller<ComVariant, ComVariant>.GetUnmanagedValuesSource(__pvarValue_native, num).Length));
-            return result;
+            return 0;
         }
         catch (Exception ex)
         {
