@@ -235,11 +235,11 @@ namespace Windows.Win32.Graphics.Direct2D
         [OverloadResolutionPriority(1)]
         internal void GetTags(out ulong tag1, out ulong tag2)
         {
-            fixed (ulong* tag22 = &tag2)
+            fixed (ulong* tag2Local = &tag2)
             {
-                fixed (ulong* tag3 = &tag1)
+                fixed (ulong* tag1Local = &tag1)
                 {
-                    GetTags(tag3, tag22);
+                    GetTags(tag1Local, tag2Local);
                 }
             }
         }
@@ -252,11 +252,11 @@ namespace Windows.Win32.Graphics.Direct2D
         [OverloadResolutionPriority(1)]
         internal void Flush(out ulong tag1, out ulong tag2)
         {
-            fixed (ulong* tag22 = &tag2)
+            fixed (ulong* tag2Local = &tag2)
             {
-                fixed (ulong* tag3 = &tag1)
+                fixed (ulong* tag1Local = &tag1)
                 {
-                    Flush(tag3, tag22);
+                    Flush(tag1Local, tag2Local);
                 }
             }
         }
@@ -278,11 +278,11 @@ namespace Windows.Win32.Graphics.Direct2D
         [OverloadResolutionPriority(1)]
         internal HRESULT EndDraw(out ulong tag1, out ulong tag2)
         {
-            fixed (ulong* tag22 = &tag2)
+            fixed (ulong* tag2Local = &tag2)
             {
-                fixed (ulong* tag3 = &tag1)
+                fixed (ulong* tag1Local = &tag1)
                 {
-                    return EndDraw(tag3, tag22);
+                    return EndDraw(tag1Local, tag2Local);
                 }
             }
         }
@@ -439,11 +439,11 @@ namespace Windows.Win32.Graphics.Direct2D
         [OverloadResolutionPriority(1)]
         internal void GetTags(out ulong tag1, out ulong tag2)
         {
-            fixed (ulong* tag22 = &tag2)
+            fixed (ulong* tag2Local = &tag2)
             {
-                fixed (ulong* tag3 = &tag1)
+                fixed (ulong* tag1Local = &tag1)
                 {
-                    GetTags(tag3, tag22);
+                    GetTags(tag1Local, tag2Local);
                 }
             }
         }
@@ -456,11 +456,11 @@ namespace Windows.Win32.Graphics.Direct2D
         [OverloadResolutionPriority(1)]
         internal void Flush(out ulong tag1, out ulong tag2)
         {
-            fixed (ulong* tag22 = &tag2)
+            fixed (ulong* tag2Local = &tag2)
             {
-                fixed (ulong* tag3 = &tag1)
+                fixed (ulong* tag1Local = &tag1)
                 {
-                    Flush(tag3, tag22);
+                    Flush(tag1Local, tag2Local);
                 }
             }
         }
@@ -482,11 +482,11 @@ namespace Windows.Win32.Graphics.Direct2D
         [OverloadResolutionPriority(1)]
         internal HRESULT EndDraw(out ulong tag1, out ulong tag2)
         {
-            fixed (ulong* tag22 = &tag2)
+            fixed (ulong* tag2Local = &tag2)
             {
-                fixed (ulong* tag3 = &tag1)
+                fixed (ulong* tag1Local = &tag1)
                 {
-                    return EndDraw(tag3, tag22);
+                    return EndDraw(tag1Local, tag2Local);
                 }
             }
         }

@@ -119,9 +119,9 @@ internal unsafe partial struct ID2D1DCRenderTarget_unmanaged : IComIID
 		D2D1_DRAW_TEXT_OPTIONS options,
 		global::Windows.Win32.Graphics.DirectWrite.DWRITE_MEASURING_MODE measuringMode)
 	{
-		fixed (global::Windows.Win32.Graphics.Direct2D.Common.D2D_RECT_F* players = &layoutRect)
+		fixed (global::Windows.Win32.Graphics.Direct2D.Common.D2D_RECT_F* playoutRect = &layoutRect)
 		fixed (char* pstring = @string)
-		this.DrawText((PCWSTR)pstring, stringLength, textFormat, players, defaultFillBrush, options, measuringMode);
+		this.DrawText((PCWSTR)pstring, stringLength, textFormat, playoutRect, defaultFillBrush, options, measuringMode);
 	}
 
 	[OverloadResolutionPriority(1)]

@@ -92,9 +92,9 @@ internal unsafe partial struct ID2D1Factory_unmanaged : IComIID
 		in D2D1_HWND_RENDER_TARGET_PROPERTIES hwndRenderTargetProperties,
 		out ID2D1HwndRenderTarget_unmanaged* hwndRenderTarget)
 	{
-		fixed (D2D1_HWND_RENDER_TARGET_PROPERTIES* photwndRenderTargetProperties = &hwndRenderTargetProperties)
+		fixed (D2D1_HWND_RENDER_TARGET_PROPERTIES* phwndRenderTargetProperties = &hwndRenderTargetProperties)
 		fixed (D2D1_RENDER_TARGET_PROPERTIES* prenderTargetProperties = &renderTargetProperties)
-		this.CreateHwndRenderTarget(prenderTargetProperties, photwndRenderTargetProperties, out hwndRenderTarget);
+		this.CreateHwndRenderTarget(prenderTargetProperties, phwndRenderTargetProperties, out hwndRenderTarget);
 	}
 
 	[OverloadResolutionPriority(1)]

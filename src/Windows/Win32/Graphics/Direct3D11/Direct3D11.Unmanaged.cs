@@ -21,9 +21,9 @@ internal unsafe partial struct ID3D11Resource_unmanaged : IComIID
     {
         fixed (void** ppvObject2 = &ppvObject)
         {
-            fixed (Guid* lpVtbl = &riid)
+            fixed (Guid* riidLocal = &riid)
             {
-                return QueryInterface(lpVtbl, ppvObject2);
+                return QueryInterface(riidLocal, ppvObject2);
             }
         }
     }
@@ -33,9 +33,9 @@ internal unsafe partial struct ID3D11Resource_unmanaged : IComIID
     {
         fixed (byte* pData2 = &pData.GetPinnableReference())
         {
-            fixed (Guid* lpVtbl = &guid)
+            fixed (Guid* guidLocal = &guid)
             {
-                GetPrivateData(lpVtbl, ref pDataSize, pData2);
+                GetPrivateData(guidLocal, ref pDataSize, pData2);
             }
         }
     }
@@ -44,9 +44,9 @@ internal unsafe partial struct ID3D11Resource_unmanaged : IComIID
     {
         fixed (byte* pData2 = &pData.GetPinnableReference())
         {
-            fixed (Guid* lpVtbl = &guid)
+            fixed (Guid* guidLocal = &guid)
             {
-                SetPrivateData(lpVtbl, (uint)pData.Length, pData2);
+                SetPrivateData(guidLocal, (uint)pData.Length, pData2);
             }
         }
     }
@@ -54,9 +54,9 @@ internal unsafe partial struct ID3D11Resource_unmanaged : IComIID
     [OverloadResolutionPriority(1)]
     internal void SetPrivateDataInterface(in Guid guid, [Optional] IUnknown* pData)
     {
-        fixed (Guid* lpVtbl = &guid)
+        fixed (Guid* guidLocal = &guid)
         {
-            SetPrivateDataInterface(lpVtbl, pData);
+            SetPrivateDataInterface(guidLocal, pData);
         }
     }
 
@@ -115,9 +115,9 @@ internal unsafe partial struct ID3D11ShaderResourceView_unmanaged : IComIID
     {
         fixed (void** ppvObject2 = &ppvObject)
         {
-            fixed (Guid* lpVtbl = &riid)
+            fixed (Guid* riidLocal = &riid)
             {
-                return QueryInterface(lpVtbl, ppvObject2);
+                return QueryInterface(riidLocal, ppvObject2);
             }
         }
     }
@@ -127,9 +127,9 @@ internal unsafe partial struct ID3D11ShaderResourceView_unmanaged : IComIID
     {
         fixed (byte* pData2 = &pData.GetPinnableReference())
         {
-            fixed (Guid* lpVtbl = &guid)
+            fixed (Guid* guidLocal = &guid)
             {
-                GetPrivateData(lpVtbl, ref pDataSize, pData2);
+                GetPrivateData(guidLocal, ref pDataSize, pData2);
             }
         }
     }
@@ -138,9 +138,9 @@ internal unsafe partial struct ID3D11ShaderResourceView_unmanaged : IComIID
     {
         fixed (byte* pData2 = &pData.GetPinnableReference())
         {
-            fixed (Guid* lpVtbl = &guid)
+            fixed (Guid* guidLocal = &guid)
             {
-                SetPrivateData(lpVtbl, (uint)pData.Length, pData2);
+                SetPrivateData(guidLocal, (uint)pData.Length, pData2);
             }
         }
     }
@@ -148,9 +148,9 @@ internal unsafe partial struct ID3D11ShaderResourceView_unmanaged : IComIID
     [OverloadResolutionPriority(1)]
     internal void SetPrivateDataInterface(in Guid guid, [Optional] IUnknown* pData)
     {
-        fixed (Guid* lpVtbl = &guid)
+        fixed (Guid* guidLocal = &guid)
         {
-            SetPrivateDataInterface(lpVtbl, pData);
+            SetPrivateDataInterface(guidLocal, pData);
         }
     }
 
@@ -208,9 +208,9 @@ internal unsafe partial struct ID3D11UnorderedAccessView_unmanaged : IComIID
     {
         fixed (void** ppvObject2 = &ppvObject)
         {
-            fixed (Guid* lpVtbl = &riid)
+            fixed (Guid* riidLocal = &riid)
             {
-                return QueryInterface(lpVtbl, ppvObject2);
+                return QueryInterface(riidLocal, ppvObject2);
             }
         }
     }
@@ -220,9 +220,9 @@ internal unsafe partial struct ID3D11UnorderedAccessView_unmanaged : IComIID
     {
         fixed (byte* pData2 = &pData.GetPinnableReference())
         {
-            fixed (Guid* lpVtbl = &guid)
+            fixed (Guid* guidLocal = &guid)
             {
-                GetPrivateData(lpVtbl, ref pDataSize, pData2);
+                GetPrivateData(guidLocal, ref pDataSize, pData2);
             }
         }
     }
@@ -231,9 +231,9 @@ internal unsafe partial struct ID3D11UnorderedAccessView_unmanaged : IComIID
     {
         fixed (byte* pData2 = &pData.GetPinnableReference())
         {
-            fixed (Guid* lpVtbl = &guid)
+            fixed (Guid* guidLocal = &guid)
             {
-                SetPrivateData(lpVtbl, (uint)pData.Length, pData2);
+                SetPrivateData(guidLocal, (uint)pData.Length, pData2);
             }
         }
     }
@@ -241,9 +241,9 @@ internal unsafe partial struct ID3D11UnorderedAccessView_unmanaged : IComIID
     [OverloadResolutionPriority(1)]
     internal void SetPrivateDataInterface(in Guid guid, [Optional] IUnknown* pData)
     {
-        fixed (Guid* lpVtbl = &guid)
+        fixed (Guid* guidLocal = &guid)
         {
-            SetPrivateDataInterface(lpVtbl, pData);
+            SetPrivateDataInterface(guidLocal, pData);
         }
     }
 
@@ -301,9 +301,9 @@ internal unsafe partial struct ID3D11RenderTargetView_unmanaged : IComIID
     {
         fixed (void** ppvObject2 = &ppvObject)
         {
-            fixed (Guid* lpVtbl = &riid)
+            fixed (Guid* riidLocal = &riid)
             {
-                return QueryInterface(lpVtbl, ppvObject2);
+                return QueryInterface(riidLocal, ppvObject2);
             }
         }
     }
@@ -313,9 +313,9 @@ internal unsafe partial struct ID3D11RenderTargetView_unmanaged : IComIID
     {
         fixed (byte* pData2 = &pData.GetPinnableReference())
         {
-            fixed (Guid* lpVtbl = &guid)
+            fixed (Guid* guidLocal = &guid)
             {
-                GetPrivateData(lpVtbl, ref pDataSize, pData2);
+                GetPrivateData(guidLocal, ref pDataSize, pData2);
             }
         }
     }
@@ -324,9 +324,9 @@ internal unsafe partial struct ID3D11RenderTargetView_unmanaged : IComIID
     {
         fixed (byte* pData2 = &pData.GetPinnableReference())
         {
-            fixed (Guid* lpVtbl = &guid)
+            fixed (Guid* guidLocal = &guid)
             {
-                SetPrivateData(lpVtbl, (uint)pData.Length, pData2);
+                SetPrivateData(guidLocal, (uint)pData.Length, pData2);
             }
         }
     }
@@ -334,9 +334,9 @@ internal unsafe partial struct ID3D11RenderTargetView_unmanaged : IComIID
     [OverloadResolutionPriority(1)]
     internal void SetPrivateDataInterface(in Guid guid, [Optional] IUnknown* pData)
     {
-        fixed (Guid* lpVtbl = &guid)
+        fixed (Guid* guidLocal = &guid)
         {
-            SetPrivateDataInterface(lpVtbl, pData);
+            SetPrivateDataInterface(guidLocal, pData);
         }
     }
 
@@ -394,9 +394,9 @@ internal unsafe partial struct ID3D11DepthStencilView_unmanaged : IComIID
     {
         fixed (void** ppvObject2 = &ppvObject)
         {
-            fixed (Guid* lpVtbl = &riid)
+            fixed (Guid* riidLocal = &riid)
             {
-                return QueryInterface(lpVtbl, ppvObject2);
+                return QueryInterface(riidLocal, ppvObject2);
             }
         }
     }
@@ -406,9 +406,9 @@ internal unsafe partial struct ID3D11DepthStencilView_unmanaged : IComIID
     {
         fixed (byte* pData2 = &pData.GetPinnableReference())
         {
-            fixed (Guid* lpVtbl = &guid)
+            fixed (Guid* guidLocal = &guid)
             {
-                GetPrivateData(lpVtbl, ref pDataSize, pData2);
+                GetPrivateData(guidLocal, ref pDataSize, pData2);
             }
         }
     }
@@ -417,9 +417,9 @@ internal unsafe partial struct ID3D11DepthStencilView_unmanaged : IComIID
     {
         fixed (byte* pData2 = &pData.GetPinnableReference())
         {
-            fixed (Guid* lpVtbl = &guid)
+            fixed (Guid* guidLocal = &guid)
             {
-                SetPrivateData(lpVtbl, (uint)pData.Length, pData2);
+                SetPrivateData(guidLocal, (uint)pData.Length, pData2);
             }
         }
     }
@@ -427,9 +427,9 @@ internal unsafe partial struct ID3D11DepthStencilView_unmanaged : IComIID
     [OverloadResolutionPriority(1)]
     internal void SetPrivateDataInterface(in Guid guid, [Optional] IUnknown* pData)
     {
-        fixed (Guid* lpVtbl = &guid)
+        fixed (Guid* guidLocal = &guid)
         {
-            SetPrivateDataInterface(lpVtbl, pData);
+            SetPrivateDataInterface(guidLocal, pData);
         }
     }
 
@@ -487,9 +487,9 @@ internal unsafe partial struct ID3D11InputLayout_unmanaged : IComIID
     {
         fixed (void** ppvObject2 = &ppvObject)
         {
-            fixed (Guid* lpVtbl = &riid)
+            fixed (Guid* riidLocal = &riid)
             {
-                return QueryInterface(lpVtbl, ppvObject2);
+                return QueryInterface(riidLocal, ppvObject2);
             }
         }
     }
@@ -499,9 +499,9 @@ internal unsafe partial struct ID3D11InputLayout_unmanaged : IComIID
     {
         fixed (byte* pData2 = &pData.GetPinnableReference())
         {
-            fixed (Guid* lpVtbl = &guid)
+            fixed (Guid* guidLocal = &guid)
             {
-                GetPrivateData(lpVtbl, ref pDataSize, pData2);
+                GetPrivateData(guidLocal, ref pDataSize, pData2);
             }
         }
     }
@@ -510,9 +510,9 @@ internal unsafe partial struct ID3D11InputLayout_unmanaged : IComIID
     {
         fixed (byte* pData2 = &pData.GetPinnableReference())
         {
-            fixed (Guid* lpVtbl = &guid)
+            fixed (Guid* guidLocal = &guid)
             {
-                SetPrivateData(lpVtbl, (uint)pData.Length, pData2);
+                SetPrivateData(guidLocal, (uint)pData.Length, pData2);
             }
         }
     }
@@ -520,9 +520,9 @@ internal unsafe partial struct ID3D11InputLayout_unmanaged : IComIID
     [OverloadResolutionPriority(1)]
     internal void SetPrivateDataInterface(in Guid guid, [Optional] IUnknown* pData)
     {
-        fixed (Guid* lpVtbl = &guid)
+        fixed (Guid* guidLocal = &guid)
         {
-            SetPrivateDataInterface(lpVtbl, pData);
+            SetPrivateDataInterface(guidLocal, pData);
         }
     }
 
