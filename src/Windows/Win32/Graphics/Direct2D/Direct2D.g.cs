@@ -246,7 +246,7 @@ namespace Windows.Win32.Graphics.Direct2D
 
         internal void GetTags()
         {
-            GetTags((ulong*)0, (ulong*)0);
+            GetTags(null, null);
         }
 
         [OverloadResolutionPriority(1)]
@@ -263,7 +263,7 @@ namespace Windows.Win32.Graphics.Direct2D
 
         internal void Flush()
         {
-            Flush((ulong*)0, (ulong*)0);
+            Flush(null, null);
         }
 
         [OverloadResolutionPriority(1)]
@@ -289,7 +289,7 @@ namespace Windows.Win32.Graphics.Direct2D
 
         internal HRESULT EndDraw()
         {
-            return EndDraw((ulong*)0, (ulong*)0);
+            return EndDraw(null, null);
         }
 
         [OverloadResolutionPriority(1)]
@@ -450,7 +450,7 @@ namespace Windows.Win32.Graphics.Direct2D
 
         internal void GetTags()
         {
-            GetTags((ulong*)0, (ulong*)0);
+            GetTags(null, null);
         }
 
         [OverloadResolutionPriority(1)]
@@ -467,7 +467,7 @@ namespace Windows.Win32.Graphics.Direct2D
 
         internal void Flush()
         {
-            Flush((ulong*)0, (ulong*)0);
+            Flush(null, null);
         }
 
         [OverloadResolutionPriority(1)]
@@ -493,7 +493,7 @@ namespace Windows.Win32.Graphics.Direct2D
 
         internal HRESULT EndDraw()
         {
-            return EndDraw((ulong*)0, (ulong*)0);
+            return EndDraw(null, null);
         }
 
         [OverloadResolutionPriority(1)]
