@@ -2,9 +2,9 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Windows.Win32.Storage.Xps.Printing;
 
-// The native method tables of the first commit's COM glue: IUnknown's three slots, then the
-// interface's own slots in vtable order as far as its proxy's ABI_ methods reach. Nothing fills
-// or calls them, but for PackageStatusEventVtable, which IPackageStatusEventCallable fills.
+// The native method tables of the COM glue that exposes managed objects: IUnknown's three slots,
+// then the interface's own slots in vtable order as far as its proxy's ABI_ methods reach. Nothing
+// fills or calls them, but for PackageStatusEventVtable, which IPackageStatusEventCallable fills.
 
 internal unsafe struct OpcUriVtable
 {
